@@ -1,0 +1,8 @@
+using LANNOLOR.Flooding.Interface;
+
+namespace LANNOLOR.Flooding.Manager
+{
+    public class FloodingManager : IFloodingManager
+    {
+    }
+}
